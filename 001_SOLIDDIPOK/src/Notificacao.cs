@@ -4,10 +4,10 @@ namespace SOLID_DIP_OK
     {
         private IMensagem _iMensagem;
 
-        public Notificacao()
+        public Notificacao(IMensagem iMensagem)
         {
-            // Every instance sends through Email, because no other IMensagem can be passed in.
-            _iMensagem = new Email();
+            // Sends through whichever IMensagem is passed in.
+            _iMensagem = iMensagem;
         }
 
         public void EnviarNotificacaoSuporte()

@@ -3,10 +3,11 @@ namespace SOLID_DIP_OK
     class Program
     {
         /// <summary>
-        /// The entry point runs nothing, so Notificacao is never created here.
+        /// The entry point hands Notificacao an Email and sends the support notification.
         /// </summary>
         static void Main(string[] args)
         {
+            new Notificacao(new Email()).EnviarNotificacaoSuporte();
         }
     }
 }

@@ -1,0 +1,35 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+public class ProgramasTests
+{
+    static string Executa(Assembly programa)
+    {
+        var saida = new StringWriter();
+        Console.SetOut(saida);
+        programa.EntryPoint.Invoke(null, new object[] { new string[0] });
+        return saida.ToString();
+    }
+
+    [Fact]
+    public void SolidDipOkEnviaEmail()
+    {
+        Assert.Equal("Email enviado" + Environment.NewLine, Executa(typeof(SOLID_DIP_OK.Email).Assembly));
+    }
+
+    class MensagemContada : SOLID_DIP_OK.IMensagem
+    {
+        public int Envios;
+        public void EnviaMensagem() { Envios++; }
+    }
+
+    [Fact]
+    public void NotificacaoEnviaPelaMensagemRecebida()
+    {
+        var mensagem = new MensagemContada();
+        new SOLID_DIP_OK.Notificacao(mensagem).EnviarNotificacaoSuporte();
+        Assert.Equal(1, mensagem.Envios);
+    }
+}
