@@ -19,6 +19,12 @@ public class ProgramasTests
         Assert.Equal("Email enviado" + Environment.NewLine, Executa(typeof(SOLID_DIP_OK.Email).Assembly));
     }
 
+    [Fact]
+    public void SolidDipEnviaEmail()
+    {
+        Assert.Equal("Email enviado" + Environment.NewLine, Executa(typeof(SOLID_DIP.Email).Assembly));
+    }
+
     class MensagemContada : SOLID_DIP_OK.IMensagem
     {
         public int Envios;

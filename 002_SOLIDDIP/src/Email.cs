@@ -1,13 +1,13 @@
 namespace SOLID_DIP
 {
     /// <summary>
-    /// EnviaEmail has an empty body, so calling it sends nothing and has no effect.
+    /// EnviaEmail writes the message to the console.
     /// </summary>
     public class Email
     {
         public void EnviaEmail()
         {
-
+            System.Console.WriteLine("Email enviado");
         }
     }
 }

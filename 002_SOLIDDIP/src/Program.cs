@@ -3,10 +3,11 @@ namespace SOLID_DIP
     class Program
     {
         /// <summary>
-        /// Main is empty; running the program constructs nothing and sends no notification.
+        /// Main creates Notificacao, which builds its own Email, and sends the support notification.
         /// </summary>
         static void Main(string[] args)
         {
+            new Notificacao().EnviarNotificacaoSuporte();
         }
     }
 }
