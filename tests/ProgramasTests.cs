@@ -25,6 +25,13 @@ public class ProgramasTests
         Assert.Equal("Email enviado" + Environment.NewLine, Executa(typeof(SOLID_DIP.Email).Assembly));
     }
 
+    [Fact]
+    public void SolidDipIntroImprimeClassesAeB()
+    {
+        var n = Environment.NewLine;
+        Assert.Equal("Classe A" + n + "Classe B" + n, Executa(typeof(SOLID_DIP_intro.DependentPrinter).Assembly));
+    }
+
     class MensagemContada : SOLID_DIP_OK.IMensagem
     {
         public int Envios;

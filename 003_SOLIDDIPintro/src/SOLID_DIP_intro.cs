@@ -7,10 +7,10 @@ namespace SOLID_DIP_intro
         private ConsolePrinter _b;
 
         /// <summary>
-        /// Constructor is private, so DependentPrinter can only be created from within itself;
-        /// nothing shown does so.
+        /// Constructor is public, so Program can create a DependentPrinter;
+        /// it builds the ConsolePrinter that metodoA uses.
         /// </summary>
-        private DependentPrinter()
+        public DependentPrinter()
         {
             // Builds its own ConsolePrinter instead of receiving one, tying this class to that
             // concrete type.
@@ -20,6 +20,7 @@ namespace SOLID_DIP_intro
         public void metodoA()
         {
             Console.WriteLine("Classe A");
+            _b.metodoB();
         }                           
     }
 
@@ -35,6 +36,7 @@ namespace SOLID_DIP_intro
     {
         static void Main(string[] args)
         {
+            new DependentPrinter().metodoA();
         }
     }
 }
