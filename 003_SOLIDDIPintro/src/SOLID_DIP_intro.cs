@@ -4,7 +4,7 @@ namespace SOLID_DIP_intro
 {
     public class DependentPrinter
     {
-        private ConsolePrinter _b;
+        private ConsolePrinter _consolePrinter;
 
         /// <summary>
         /// Constructor is public, so Program can create a DependentPrinter;
@@ -14,13 +14,13 @@ namespace SOLID_DIP_intro
         {
             // Builds its own ConsolePrinter instead of receiving one, tying this class to that
             // concrete type.
-            _b = new ConsolePrinter();        
+            _consolePrinter = new ConsolePrinter();        
         }        
 
         public void metodoA()
         {
             Console.WriteLine("Classe A");
-            _b.metodoB();
+            _consolePrinter.metodoB();
         }                           
     }
 
