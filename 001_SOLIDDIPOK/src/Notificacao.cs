@@ -13,6 +13,6 @@ namespace SOLID_DIP_OK
         public void EnviarNotificacaoSuporte()
         {
             _iMensagem.EnviaMensagem();
-         }
+        }
     }
 }
